@@ -17,7 +17,7 @@ namespace DRAMEVIK
         /// Load runs before the form first shows, so the designer's placeholder texts are never
         /// seen.
         /// </summary>
-        private void Form1_Load(object sender, EventArgs e)
+        private void FrmMain_Load(object sender, EventArgs e)
         {
             lblSu.Text = " ";
             lblGu.Text = " ";
